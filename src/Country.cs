@@ -23,8 +23,8 @@ namespace SlimHub.Enum
             return CultureInfo.GetCultures(CultureTypes.SpecificCultures)
                     .Select(x => new Country()
                     {
-                        ID = new RegionInfo(x.LCID).Name,
-                        Name = new RegionInfo(x.LCID).EnglishName
+                        ID = new RegionInfo(x.Name).Name,
+                        Name = new RegionInfo(x.Name).EnglishName
                     })
                     .GroupBy(c => c.ID)
                     .Select(c => c.First())
@@ -40,8 +40,8 @@ namespace SlimHub.Enum
             return CultureInfo.GetCultures(CultureTypes.SpecificCultures)
                     .Select(x => new SelectListItem()
                     {
-                        Value = new RegionInfo(x.LCID).Name,
-                        Text = new RegionInfo(x.LCID).EnglishName
+                        Value = new RegionInfo(x.Name).Name,
+                        Text = new RegionInfo(x.Name).EnglishName
                     })
                     .GroupBy(c => c.Value)
                     .Select(c => c.First())
@@ -57,8 +57,8 @@ namespace SlimHub.Enum
             return CultureInfo.GetCultures(CultureTypes.SpecificCultures)
                     .Select(x => new SelectListItem()
                     {
-                        Value = new RegionInfo(x.LCID).Name,
-                        Text = new RegionInfo(x.LCID).EnglishName
+                        Value = new RegionInfo(x.Name).Name,
+                        Text = new RegionInfo(x.Name).EnglishName
                     })
                     .GroupBy(c => c.Value)
                     .Select(c => c.First())
